@@ -102,6 +102,7 @@ namespace IEAH
             ViewButton.Enabled = true;
             stretVal = (structBGWBack)e.Result;
             logClass.logTextBox = LogTextBox;
+            toolStripStatusLabelText.Text = "解析終了";
             switch (tabControlOut.SelectedIndex)
             {
                 case 1:
@@ -152,7 +153,6 @@ namespace IEAH
                 }
             }
             logClass.DebugLogFunc(strMessage, DebugToolStripMenuItem.Checked, false);
-            toolStripStatusLabelText.Text = "解析終了";
             toolStripProgressBarStatus.Visible = false;
             toolStripStatusLabelText.Visible = true;
             toolStripStatusLabelText2.Visible = false;
