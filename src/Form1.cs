@@ -7,6 +7,8 @@ namespace IEAH
 	public partial class Form1 : Form
     {
         public int iLocalTime ;
+        // 解析開始時のタブ位置 (解析中にタブを切り替えても結果はこのタブに表示)
+        private int iViewTab ;
 
         public Form1()
 		{
@@ -46,7 +48,8 @@ namespace IEAH
                 toolStripProgressBarStatus.Value = 0;
                 // The tab index travels as the worker argument so DoWork can branch on it. The
                 // start message is logged right after the worker is queued.
-                backgroundWorkerIEAH.RunWorkerAsync(tabControlOut.SelectedIndex);
+                iViewTab = tabControlOut.SelectedIndex;
+                backgroundWorkerIEAH.RunWorkerAsync(iViewTab);
                 switch (tabControlOut.SelectedIndex)
                 {
                     case 0:
@@ -103,7 +106,7 @@ namespace IEAH
             stretVal = (structBGWBack)e.Result;
             logClass.logTextBox = LogTextBox;
             toolStripStatusLabelText.Text = "解析終了";
-            switch (tabControlOut.SelectedIndex)
+            switch (iViewTab)
             {
                 case 1:
                     dataGridViewAuto.DataSource = stretVal.dt;

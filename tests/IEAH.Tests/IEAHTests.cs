@@ -124,6 +124,11 @@ public class IEAHTests : IDisposable
 			Assert.Contains("履歴解析開始", Log(form));
 			Assert.Contains("履歴総数3個", Log(form));
 			Assert.Equal("解析終了", Status(form));
+			// 解析中にタブを切り替えても、結果は開始時のタブの一覧に入る
+			Ui.View(form, 0, 1);
+			Assert.Equal(3, grid.Rows.Count);
+			Assert.Equal(0, Grid(form, "dataGridViewAuto").Rows.Count);
+			Assert.EndsWith("履歴総数3個\r\n", Log(form));
 		});
 	}
 

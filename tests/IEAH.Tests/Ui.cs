@@ -77,13 +77,17 @@ static class Ui
 		}
 	}
 
-	// タブを選び表示ボタンを押して、解析終了まで待つ
-	public static void View(Form1 form, int iTab)
+	// タブを選び表示ボタンを押して、解析終了まで待つ (iTabWhileLoading: 解析中に切り替えるタブ)
+	public static void View(Form1 form, int iTab, int iTabWhileLoading = -1)
 	{
 		DateTime dtLimit = DateTime.Now.AddSeconds(10);
 
 		Get<TabControl>(form, "tabControlOut").SelectedIndex = iTab;
 		Click(form, "ViewButton");
+		if (iTabWhileLoading >= 0)
+		{
+			Get<TabControl>(form, "tabControlOut").SelectedIndex = iTabWhileLoading;
+		}
 		while (!Get<Button>(form, "ViewButton").Enabled)
 		{
 			if (DateTime.Now > dtLimit)
