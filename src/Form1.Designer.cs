@@ -63,7 +63,7 @@ namespace IEAH
 			this.TagName = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.Data = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.ColumnHas = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.ColumnHash = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.Fill = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.ViewButton = new System.Windows.Forms.Button();
 			this.FilterCheckBox = new System.Windows.Forms.CheckBox();
@@ -336,7 +336,7 @@ namespace IEAH
             this.TagName,
             this.Date,
             this.Data,
-            this.ColumnHas,
+            this.ColumnHash,
             this.Fill});
 			this.dataGridViewAuto.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dataGridViewAuto.Location = new System.Drawing.Point(3, 3);
@@ -395,14 +395,14 @@ namespace IEAH
 			this.Data.Name = "Data";
 			this.Data.ReadOnly = true;
 			// 
-			// ColumnHas
+			// ColumnHash
 			// 
-			this.ColumnHas.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
-			this.ColumnHas.DataPropertyName = "Hash";
-			this.ColumnHas.HeaderText = "レジストリ名";
-			this.ColumnHas.Name = "ColumnHas";
-			this.ColumnHas.ReadOnly = true;
-			this.ColumnHas.Width = 85;
+			this.ColumnHash.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+			this.ColumnHash.DataPropertyName = "Hash";
+			this.ColumnHash.HeaderText = "レジストリ名";
+			this.ColumnHash.Name = "ColumnHash";
+			this.ColumnHash.ReadOnly = true;
+			this.ColumnHash.Width = 85;
 			// 
 			// Fill
 			// 
@@ -550,7 +550,7 @@ namespace IEAH
 		private System.Windows.Forms.DataGridViewTextBoxColumn TagName;
 		private System.Windows.Forms.DataGridViewTextBoxColumn Date;
 		private System.Windows.Forms.DataGridViewTextBoxColumn Data;
-		private System.Windows.Forms.DataGridViewTextBoxColumn ColumnHas;
+		private System.Windows.Forms.DataGridViewTextBoxColumn ColumnHash;
 		private System.Windows.Forms.DataGridViewTextBoxColumn Fill;
 		private System.Windows.Forms.Button ViewButton;
 		private System.Windows.Forms.CheckBox FilterCheckBox;

@@ -202,7 +202,7 @@ public class IEAHTests : IDisposable
 			Assert.Equal(1, Cell(grid, 1, "ID"));
 			Assert.Equal("q", Cell(grid, 1, "TagName"));
 			Assert.Equal("email", Cell(grid, 2, "TagName"));
-			Assert.Equal(42, ((string)Cell(grid, 0, "ColumnHas")).Length);
+			Assert.Equal(42, ((string)Cell(grid, 0, "ColumnHash")).Length);
 			Assert.InRange((DateTime)Cell(grid, 0, "Date"), DateTime.UtcNow.AddHours(9).AddMinutes(-5), DateTime.UtcNow.AddHours(9));
 			Assert.Contains("オートコンプリート解析開始", Log(form));
 			Assert.Contains("総数4\u3000タグ発見数/レジストリ個数：3/3", Log(form));
