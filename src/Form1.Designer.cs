@@ -55,7 +55,7 @@ namespace IEAH
 			this.historyExpire = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.historyTitle = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.historyURL = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.historyFill = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.tabComplete = new System.Windows.Forms.TabPage();
 			this.dataGridViewAuto = new System.Windows.Forms.DataGridView();
 			this.ColumnNum = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -232,7 +232,7 @@ namespace IEAH
             this.historyExpire,
             this.historyTitle,
             this.historyURL,
-            this.dataGridViewTextBoxColumn7});
+            this.historyFill});
 			this.dataGridViewHist.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dataGridViewHist.Location = new System.Drawing.Point(3, 3);
 			this.dataGridViewHist.Name = "dataGridViewHist";
@@ -295,12 +295,12 @@ namespace IEAH
 			this.historyURL.ReadOnly = true;
 			this.historyURL.Width = 200;
 			// 
-			// dataGridViewTextBoxColumn7
+			// historyFill
 			// 
-			this.dataGridViewTextBoxColumn7.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-			this.dataGridViewTextBoxColumn7.HeaderText = "";
-			this.dataGridViewTextBoxColumn7.Name = "dataGridViewTextBoxColumn7";
-			this.dataGridViewTextBoxColumn7.ReadOnly = true;
+			this.historyFill.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+			this.historyFill.HeaderText = "";
+			this.historyFill.Name = "historyFill";
+			this.historyFill.ReadOnly = true;
 			// 
 			// tabComplete
 			// 
@@ -568,7 +568,7 @@ namespace IEAH
 		private System.Windows.Forms.DataGridViewTextBoxColumn historyExpire;
 		private System.Windows.Forms.DataGridViewTextBoxColumn historyTitle;
 		private System.Windows.Forms.DataGridViewTextBoxColumn historyURL;
-		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
+		private System.Windows.Forms.DataGridViewTextBoxColumn historyFill;
 		private System.Windows.Forms.ToolStripMenuItem InfoToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem SelectToolStripMenuItem;
 		private System.Windows.Forms.ToolStripStatusLabel DebugToolStripStatusLabel;
